@@ -1,0 +1,24 @@
+using System.Reflection;
+using System.Windows.Forms;
+using PzCEdit;
+using Xunit;
+namespace PzCEdit.Tests
+{
+    public class fWarningFormTests
+    {
+        [Theory]
+        [InlineData("coYesButton", DialogResult.Yes)]
+        [InlineData("coNoButton", DialogResult.No)]
+        public void EachButtonAnswersTheQuestion(string sButton, DialogResult expected)
+        {
+            using (fWarningForm fWarning = new fWarningForm())
+            {
+                fWarning.Show();
+                PictureBox pictureBox1 = (PictureBox)typeof(fWarningForm).GetField("pictureBox1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fWarning);
+                Assert.NotNull(pictureBox1.Image);
+                ((Button)typeof(fWarningForm).GetField(sButton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fWarning)).PerformClick();
+                Assert.Equal(expected, fWarning.DialogResult);
+            }
+        }
+    }
+}
