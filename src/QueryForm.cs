@@ -236,7 +236,17 @@ namespace PzCEdit
                 {
                     p_bQueryParams[9] = true;
                 }
-                p_bQueryParams[10] = true;
+                if (coAvailFromCheckBox.Checked == true)
+                {
+                    if (lTempList[i].sAvailFromDate == sAvailFromQ)
+                    {
+                        p_bQueryParams[10] = true;
+                    }
+                }
+                else
+                {
+                    p_bQueryParams[10] = true;
+                }
                 if (coRoFCheckBox.Checked == true)
                 {
                     if (lTempList[i].sRateOfFire == sRoFQ)

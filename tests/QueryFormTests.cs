@@ -88,6 +88,11 @@ namespace PzCEdit.Tests
             {
                 Assert.Equal(new[] { "Pz IVG", "KV-1" }, Query(fQueryForm, "coClassCheckBox", "coHardAttCheckBox"));
             }
+            // Available From is applied like the others.
+            using (QueryForm fQueryForm = NewQueryForm())
+            {
+                Assert.Equal(new[] { "Pz IVG" }, Query(fQueryForm, "coClassCheckBox", "coAvailFromCheckBox"));
+            }
             // A query that matches nothing leaves the grid empty.
             using (QueryForm fQueryForm = NewQueryForm())
             {
