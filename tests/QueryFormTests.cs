@@ -77,11 +77,11 @@ namespace PzCEdit.Tests
             {
                 Assert.Equal(new[] { "Pz IVG", "Pz IIIJ", "Pak 40", "KV-1" }, Query(fQueryForm));
             }
-            // Short Name has its own else branch: no entry is named as the query.
+            // Short Name has its own else branch: only the entry of that name is kept.
             using (QueryForm fQueryForm = NewQueryForm())
             {
-                Assert.Empty(Query(fQueryForm, "coShortNameCheckBox"));
-                Assert.Empty(fQueryForm.lResultsList);
+                fQueryForm.sShortNameQ = "Pak 40";
+                Assert.Equal(new[] { "Pak 40" }, Query(fQueryForm, "coShortNameCheckBox"));
             }
             // Pz IIIJ and Pak 40 each fail one criterion, and the entry after each still matches.
             using (QueryForm fQueryForm = NewQueryForm())
