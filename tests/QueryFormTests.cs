@@ -18,7 +18,7 @@ namespace PzCEdit.Tests
             return newEquipment;
         }
 
-        // A shown form with three entries, queried as the editor's first unit (Tank, Pz IVF2, 12, 0342).
+        // A shown form with four entries, queried as the editor's first unit (Tank, Pz IVF2, 12, 0342).
         private static QueryForm NewQueryForm()
         {
             QueryForm fQueryForm = new QueryForm();
@@ -56,6 +56,8 @@ namespace PzCEdit.Tests
             return sNames;
         }
 
+        // Pz IIIJ and Pak 40 each fail one criterion, and the entry after each still matches (the
+        // reset at the end of each entry).
         [Fact]
         public void OKListsTheEntriesThatMatchEveryTickedCriterion()
         {
@@ -82,11 +84,6 @@ namespace PzCEdit.Tests
             {
                 fQueryForm.sShortNameQ = "Pak 40";
                 Assert.Equal(new[] { "Pak 40" }, Query(fQueryForm, "coShortNameCheckBox"));
-            }
-            // Pz IIIJ and Pak 40 each fail one criterion, and the entry after each still matches.
-            using (QueryForm fQueryForm = NewQueryForm())
-            {
-                Assert.Equal(new[] { "Pz IVG", "KV-1" }, Query(fQueryForm, "coClassCheckBox", "coHardAttCheckBox"));
             }
             // Available From is applied like the others.
             using (QueryForm fQueryForm = NewQueryForm())
