@@ -11,8 +11,8 @@ namespace PzCEdit
         /// </summary>
         private bool bMatch = true;
         /// <summary>
-        /// Entries to search. These must be filled before OK is clicked. Matching entries are
-        /// appended to lResultsList.
+        /// Entries to search. These must be filled before OK is clicked. Each OK click clears
+        /// lResultsList and the grid, then adds the matching entries.
         /// </summary>
         public List<EquipmentClass> lTempList = new List<EquipmentClass>();
         public List<EquipmentClass> lResultsList = new List<EquipmentClass>();
@@ -118,6 +118,8 @@ namespace PzCEdit
             // p_bQueryParams refers to this same array.
             bool[] p_bComparisons = { false, false, false, false, false, false, false, false, false, false, false, false };
             p_bQueryParams = p_bComparisons;
+            lResultsList.Clear();
+            coResultsListView.Items.Clear();
             for (i = 0; i < lTempList.Count; i++)
             {
                 // Most checked branches only ever set their slot to true. A failed compare

@@ -68,6 +68,9 @@ namespace PzCEdit.Tests
                 ListViewItem firstItem = Control<ListView>(fQueryForm, "coResultsListView").Items[0];
                 Assert.Equal(new[] { "Tank", "Pz IVG", "12", "0342" },
                     new[] { firstItem.Text, firstItem.SubItems[1].Text, firstItem.SubItems[5].Text, firstItem.SubItems[10].Text });
+                // A second OK with another criterion ticked lists only the new matches.
+                Assert.Equal(new[] { "Pz IVG" }, Query(fQueryForm, "coAvailFromCheckBox"));
+                Assert.Single(fQueryForm.lResultsList);
             }
         }
 
