@@ -111,13 +111,10 @@ namespace PzCEdit
         /// </summary>
         private void coOKButton_Click_1(object sender, EventArgs e)
         {
-            bool[] p_bQueryParams;
             int i;
             int k;
             // One slot per criterion, indexed in the same order as the grid columns.
-            // p_bQueryParams refers to this same array.
-            bool[] p_bComparisons = { false, false, false, false, false, false, false, false, false, false, false, false };
-            p_bQueryParams = p_bComparisons;
+            bool[] p_bQueryParams = { false, false, false, false, false, false, false, false, false, false, false, false };
             lResultsList.Clear();
             coResultsListView.Items.Clear();
             for (i = 0; i < lTempList.Count; i++)
@@ -262,7 +259,7 @@ namespace PzCEdit
                 }
                 // Any slot still false rejects the entry. Clearing every slot here lets the next
                 // entry start from false.
-                for (k = 0; k < 12; k++)
+                for (k = 0; k < p_bQueryParams.Length; k++)
                 {
                     if (p_bQueryParams[k] == false)
                     {
