@@ -191,7 +191,7 @@ namespace PzCEdit
             this.coOKButton.TabIndex = 15;
             this.coOKButton.Text = "OK";
             this.coOKButton.UseVisualStyleBackColor = true;
-            this.coOKButton.Click += new System.EventHandler(this.coOKButton_Click_1);
+            this.coOKButton.Click += new System.EventHandler(this.coOKButton_Click);
             // 
             // coCancelButton
             // 

@@ -109,7 +109,7 @@ namespace PzCEdit
         /// criteria always pass. For example, with Class and Hard Attack checked, an entry is kept
         /// only if both fields equal sClassQ and sHardAttQ.
         /// </summary>
-        private void coOKButton_Click_1(object sender, EventArgs e)
+        private void coOKButton_Click(object sender, EventArgs e)
         {
             int i;
             int k;
