@@ -16,7 +16,7 @@ namespace PzCEdit
         private CheckBox coAirDefCheckBox;
         private CheckBox coCloseDefCheckBox;
         private CheckBox coRoFCheckBox;
-        private Button button1;
+        private Button coSaveButton;
         private Button coOKButton;
         private Button coCancelButton;
         private ListView coResultsListView;
@@ -46,7 +46,7 @@ namespace PzCEdit
             this.coAirDefCheckBox = new System.Windows.Forms.CheckBox();
             this.coCloseDefCheckBox = new System.Windows.Forms.CheckBox();
             this.coRoFCheckBox = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.coSaveButton = new System.Windows.Forms.Button();
             this.coOKButton = new System.Windows.Forms.Button();
             this.coCancelButton = new System.Windows.Forms.Button();
             this.coResultsListView = new System.Windows.Forms.ListView();
@@ -172,16 +172,16 @@ namespace PzCEdit
             this.coRoFCheckBox.Text = "Rate of Fire";
             this.coRoFCheckBox.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // coSaveButton
             // 
-            this.button1.Enabled = false;
-            this.button1.Location = new System.Drawing.Point(312, 275);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 14;
-            this.button1.Text = "Save";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.coSaveButton.Enabled = false;
+            this.coSaveButton.Location = new System.Drawing.Point(312, 275);
+            this.coSaveButton.Name = "coSaveButton";
+            this.coSaveButton.Size = new System.Drawing.Size(75, 23);
+            this.coSaveButton.TabIndex = 14;
+            this.coSaveButton.Text = "Save";
+            this.coSaveButton.UseVisualStyleBackColor = true;
+            this.coSaveButton.Click += new System.EventHandler(this.coSaveButton_Click);
             // 
             // coOKButton
             // 
@@ -223,7 +223,7 @@ namespace PzCEdit
             this.Controls.Add(this.coResultsListView);
             this.Controls.Add(this.coCancelButton);
             this.Controls.Add(this.coOKButton);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.coSaveButton);
             this.Controls.Add(this.coRoFCheckBox);
             this.Controls.Add(this.coCloseDefCheckBox);
             this.Controls.Add(this.coAirDefCheckBox);

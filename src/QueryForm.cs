@@ -280,7 +280,7 @@ namespace PzCEdit
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void coSaveButton_Click(object sender, EventArgs e)
         {
 
         }
