@@ -5,7 +5,7 @@ namespace PzCEdit
     {
         private System.ComponentModel.IContainer components = null;
         private RichTextBox coTextBox;
-        private PictureBox pictureBox1;
+        private PictureBox coPictureBox;
         private Button coYesButton;
         private Button coNoButton;
 
@@ -24,10 +24,10 @@ namespace PzCEdit
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fWarningForm));
             this.coTextBox = new System.Windows.Forms.RichTextBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.coPictureBox = new System.Windows.Forms.PictureBox();
             this.coYesButton = new System.Windows.Forms.Button();
             this.coNoButton = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.coPictureBox)).BeginInit();
             this.SuspendLayout();
             // 
             // coTextBox
@@ -42,17 +42,17 @@ namespace PzCEdit
             this.coTextBox.TabIndex = 0;
             this.coTextBox.Text = "Are you sure you want to overwrite the currently selected unit with new values";
             // 
-            // pictureBox1
+            // coPictureBox
             // 
-            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
-            this.pictureBox1.Location = new System.Drawing.Point(12, 23);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(124, 123);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.pictureBox1.TabIndex = 1;
-            this.pictureBox1.TabStop = false;
+            this.coPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.coPictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.coPictureBox.Image = ((System.Drawing.Image)(resources.GetObject("coPictureBox.Image")));
+            this.coPictureBox.Location = new System.Drawing.Point(12, 23);
+            this.coPictureBox.Name = "coPictureBox";
+            this.coPictureBox.Size = new System.Drawing.Size(124, 123);
+            this.coPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.coPictureBox.TabIndex = 1;
+            this.coPictureBox.TabStop = false;
             // 
             // coYesButton
             // 
@@ -81,13 +81,13 @@ namespace PzCEdit
             this.ClientSize = new System.Drawing.Size(436, 198);
             this.Controls.Add(this.coNoButton);
             this.Controls.Add(this.coYesButton);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.coPictureBox);
             this.Controls.Add(this.coTextBox);
             this.Name = "fWarningForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Warning";
             this.Load += new System.EventHandler(this.fWarningForm_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.coPictureBox)).EndInit();
             this.ResumeLayout(false);
         }
         #endregion

@@ -14,8 +14,8 @@ namespace PzCEdit.Tests
             using (fWarningForm fWarning = new fWarningForm())
             {
                 fWarning.Show();
-                PictureBox pictureBox1 = (PictureBox)typeof(fWarningForm).GetField("pictureBox1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fWarning);
-                Assert.NotNull(pictureBox1.Image);
+                PictureBox coPictureBox = (PictureBox)typeof(fWarningForm).GetField("coPictureBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fWarning);
+                Assert.NotNull(coPictureBox.Image);
                 ((Button)typeof(fWarningForm).GetField(sButton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fWarning)).PerformClick();
                 Assert.Equal(expected, fWarning.DialogResult);
             }
